@@ -31,9 +31,10 @@ namespace WindowsFormsApplication1
                 return 2;
             }
             board = file;
-            serial = Number(Read("serial"));
-            inputs = Number(Read("inputs"));
-            pos = Convert.ToInt32(Read("pos"));
+            string[] lines = File.ReadAllLines(board);
+            serial = Number(Read(lines, "serial"));
+            inputs = Number(Read(lines, "inputs"));
+            pos = Convert.ToInt32(Read(lines, "pos"));
             outputs = 0;
             counters = new byte[16];
             return 0;
@@ -49,7 +50,8 @@ namespace WindowsFormsApplication1
         public static int TCUSB24IO_Refresh(int mod)
         {
             if (board == null) return 4;
-            UInt32 now = Number(Read("inputs"));
+            string[] lines = File.ReadAllLines(board);
+            UInt32 now = Number(Read(lines, "inputs"));
             // Each input that went from 0 to 1 since the last Refresh counts once.
             for (int i = 0; i < 16; i++)
             {
@@ -59,7 +61,7 @@ namespace WindowsFormsApplication1
                 }
             }
             inputs = now;
-            pos = Convert.ToInt32(Read("pos"));
+            pos = Convert.ToInt32(Read(lines, "pos"));
             Write("outputs", Convert.ToString(outputs));
             return 0;
         }
@@ -106,9 +108,9 @@ namespace WindowsFormsApplication1
         }
 
         // Value of the key's line, "0" when the file has none.
-        private static string Read(string key)
+        private static string Read(string[] lines, string key)
         {
-            string line = File.ReadAllLines(board).FirstOrDefault(l => l.StartsWith(key + "="));
+            string line = lines.FirstOrDefault(l => l.StartsWith(key + "="));
             return line == null ? "0" : line.Substring(key.Length + 1).Trim();
         }
 
